@@ -29,7 +29,7 @@ public class LevelManger : MonoBehaviour {
 		// The parsed index picks the same slot in Levels, boats and Positions, so all three arrays
 		// must list levels in matching order.
 		Levels[argu].SetActive(true);
-		boats[argu].SetActive(false);
+		boats[argu].SetActive(true);
 	//Place the player at the spawn point of the chosen level
 		Player.position=Positions[argu].transform.position;
 		Player.rotation=Positions[argu].transform.rotation;
